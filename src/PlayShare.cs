@@ -1,0 +1,4 @@
+using UnityEngine;
+
+// The component on each car prefab.
+public class PlayShare : MonoBehaviour { }
