@@ -25,13 +25,13 @@ public class GameContext : MonoBehaviour {
         GameManager.SetPackage("com.moto.traffic.racer.iracing");
         GameInterface gi = new GameInterfaceImp();
         gi.SetInterface(gi);
-            CarManager prefar;
-            prefar = CarManager.Instance;
-            if (prefar == null)
+            CarManager car;
+            car = CarManager.Instance;
+            if (car == null)
             {
                 // The count comes from this instance's prefabs, which must be assigned for this
                 // line to run.
-                prefar = new CarManager(gameContext.prefabs.Length);
+                car = new CarManager(gameContext.prefabs.Length);
             }  
 
         
